@@ -27,22 +27,22 @@ namespace DPS6015
             this.Ten5 = new System.Windows.Forms.RadioButton();
             this.Ten3 = new System.Windows.Forms.RadioButton();
             this.Ten4 = new System.Windows.Forms.RadioButton();
-            this.Bits = new System.Windows.Forms.GroupBox();
-            this.Bit9 = new System.Windows.Forms.RadioButton();
-            this.Bit8 = new System.Windows.Forms.RadioButton();
-            this.Bit2 = new System.Windows.Forms.RadioButton();
-            this.Bit7 = new System.Windows.Forms.RadioButton();
-            this.Bit0 = new System.Windows.Forms.RadioButton();
-            this.Bit6 = new System.Windows.Forms.RadioButton();
-            this.Bit1 = new System.Windows.Forms.RadioButton();
-            this.Bit5 = new System.Windows.Forms.RadioButton();
-            this.Bit3 = new System.Windows.Forms.RadioButton();
-            this.Bit4 = new System.Windows.Forms.RadioButton();
+            this.Ones = new System.Windows.Forms.GroupBox();
+            this.One9 = new System.Windows.Forms.RadioButton();
+            this.One8 = new System.Windows.Forms.RadioButton();
+            this.One2 = new System.Windows.Forms.RadioButton();
+            this.One7 = new System.Windows.Forms.RadioButton();
+            this.One0 = new System.Windows.Forms.RadioButton();
+            this.One6 = new System.Windows.Forms.RadioButton();
+            this.One1 = new System.Windows.Forms.RadioButton();
+            this.One5 = new System.Windows.Forms.RadioButton();
+            this.One3 = new System.Windows.Forms.RadioButton();
+            this.One4 = new System.Windows.Forms.RadioButton();
             this.ok = new System.Windows.Forms.Button();
             this.number_txt = new System.Windows.Forms.TextBox();
             this.label1 = new System.Windows.Forms.Label();
             this.Tens.SuspendLayout();
-            this.Bits.SuspendLayout();
+            this.Ones.SuspendLayout();
             this.SuspendLayout();
             // 
             // Tens
@@ -187,147 +187,147 @@ namespace DPS6015
             this.Ten4.UseVisualStyleBackColor = true;
             this.Ten4.CheckedChanged += new System.EventHandler(this.Ten4_CheckedChanged);
             // 
-            // Bits
+            // Ones
             // 
-            this.Bits.Controls.Add(this.Bit9);
-            this.Bits.Controls.Add(this.Bit8);
-            this.Bits.Controls.Add(this.Bit2);
-            this.Bits.Controls.Add(this.Bit7);
-            this.Bits.Controls.Add(this.Bit0);
-            this.Bits.Controls.Add(this.Bit6);
-            this.Bits.Controls.Add(this.Bit1);
-            this.Bits.Controls.Add(this.Bit5);
-            this.Bits.Controls.Add(this.Bit3);
-            this.Bits.Controls.Add(this.Bit4);
-            this.Bits.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.Bits.Location = new System.Drawing.Point(12, 51);
-            this.Bits.Name = "Bits";
-            this.Bits.Size = new System.Drawing.Size(464, 39);
-            this.Bits.TabIndex = 0;
-            this.Bits.TabStop = false;
-            this.Bits.Text = "Ones";
+            this.Ones.Controls.Add(this.One9);
+            this.Ones.Controls.Add(this.One8);
+            this.Ones.Controls.Add(this.One2);
+            this.Ones.Controls.Add(this.One7);
+            this.Ones.Controls.Add(this.One0);
+            this.Ones.Controls.Add(this.One6);
+            this.Ones.Controls.Add(this.One1);
+            this.Ones.Controls.Add(this.One5);
+            this.Ones.Controls.Add(this.One3);
+            this.Ones.Controls.Add(this.One4);
+            this.Ones.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.Ones.Location = new System.Drawing.Point(12, 51);
+            this.Ones.Name = "Ones";
+            this.Ones.Size = new System.Drawing.Size(464, 39);
+            this.Ones.TabIndex = 0;
+            this.Ones.TabStop = false;
+            this.Ones.Text = "Ones";
             // 
-            // Bit9
+            // One9
             // 
-            this.Bit9.AutoSize = true;
-            this.Bit9.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.Bit9.Location = new System.Drawing.Point(419, 17);
-            this.Bit9.Name = "Bit9";
-            this.Bit9.Size = new System.Drawing.Size(29, 16);
-            this.Bit9.TabIndex = 0;
-            this.Bit9.Text = "9";
-            this.Bit9.UseVisualStyleBackColor = true;
-            this.Bit9.CheckedChanged += new System.EventHandler(this.Bit9_CheckedChanged);
+            this.One9.AutoSize = true;
+            this.One9.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.One9.Location = new System.Drawing.Point(419, 17);
+            this.One9.Name = "One9";
+            this.One9.Size = new System.Drawing.Size(29, 16);
+            this.One9.TabIndex = 0;
+            this.One9.Text = "9";
+            this.One9.UseVisualStyleBackColor = true;
+            this.One9.CheckedChanged += new System.EventHandler(this.One9_CheckedChanged);
             // 
-            // Bit8
+            // One8
             // 
-            this.Bit8.AutoSize = true;
-            this.Bit8.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.Bit8.Location = new System.Drawing.Point(374, 17);
-            this.Bit8.Name = "Bit8";
-            this.Bit8.Size = new System.Drawing.Size(29, 16);
-            this.Bit8.TabIndex = 0;
-            this.Bit8.Text = "8";
-            this.Bit8.UseVisualStyleBackColor = true;
-            this.Bit8.CheckedChanged += new System.EventHandler(this.Bit8_CheckedChanged);
+            this.One8.AutoSize = true;
+            this.One8.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.One8.Location = new System.Drawing.Point(374, 17);
+            this.One8.Name = "One8";
+            this.One8.Size = new System.Drawing.Size(29, 16);
+            this.One8.TabIndex = 0;
+            this.One8.Text = "8";
+            this.One8.UseVisualStyleBackColor = true;
+            this.One8.CheckedChanged += new System.EventHandler(this.One8_CheckedChanged);
             // 
-            // Bit2
+            // One2
             // 
-            this.Bit2.AutoSize = true;
-            this.Bit2.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.Bit2.Location = new System.Drawing.Point(98, 17);
-            this.Bit2.Name = "Bit2";
-            this.Bit2.Size = new System.Drawing.Size(29, 16);
-            this.Bit2.TabIndex = 0;
-            this.Bit2.Text = "2";
-            this.Bit2.UseVisualStyleBackColor = true;
-            this.Bit2.CheckedChanged += new System.EventHandler(this.Bit2_CheckedChanged);
+            this.One2.AutoSize = true;
+            this.One2.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.One2.Location = new System.Drawing.Point(98, 17);
+            this.One2.Name = "One2";
+            this.One2.Size = new System.Drawing.Size(29, 16);
+            this.One2.TabIndex = 0;
+            this.One2.Text = "2";
+            this.One2.UseVisualStyleBackColor = true;
+            this.One2.CheckedChanged += new System.EventHandler(this.One2_CheckedChanged);
             // 
-            // Bit7
+            // One7
             // 
-            this.Bit7.AutoSize = true;
-            this.Bit7.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.Bit7.Location = new System.Drawing.Point(328, 17);
-            this.Bit7.Name = "Bit7";
-            this.Bit7.Size = new System.Drawing.Size(29, 16);
-            this.Bit7.TabIndex = 0;
-            this.Bit7.Text = "7";
-            this.Bit7.UseVisualStyleBackColor = true;
-            this.Bit7.CheckedChanged += new System.EventHandler(this.Bit7_CheckedChanged);
+            this.One7.AutoSize = true;
+            this.One7.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.One7.Location = new System.Drawing.Point(328, 17);
+            this.One7.Name = "One7";
+            this.One7.Size = new System.Drawing.Size(29, 16);
+            this.One7.TabIndex = 0;
+            this.One7.Text = "7";
+            this.One7.UseVisualStyleBackColor = true;
+            this.One7.CheckedChanged += new System.EventHandler(this.One7_CheckedChanged);
             // 
-            // Bit0
+            // One0
             // 
-            this.Bit0.AutoSize = true;
-            this.Bit0.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.Bit0.Location = new System.Drawing.Point(6, 17);
-            this.Bit0.Name = "Bit0";
-            this.Bit0.Size = new System.Drawing.Size(29, 16);
-            this.Bit0.TabIndex = 0;
-            this.Bit0.Text = "0";
-            this.Bit0.UseVisualStyleBackColor = true;
-            this.Bit0.CheckedChanged += new System.EventHandler(this.Bit0_CheckedChanged);
+            this.One0.AutoSize = true;
+            this.One0.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.One0.Location = new System.Drawing.Point(6, 17);
+            this.One0.Name = "One0";
+            this.One0.Size = new System.Drawing.Size(29, 16);
+            this.One0.TabIndex = 0;
+            this.One0.Text = "0";
+            this.One0.UseVisualStyleBackColor = true;
+            this.One0.CheckedChanged += new System.EventHandler(this.One0_CheckedChanged);
             // 
-            // Bit6
+            // One6
             // 
-            this.Bit6.AutoSize = true;
-            this.Bit6.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.Bit6.Location = new System.Drawing.Point(282, 17);
-            this.Bit6.Name = "Bit6";
-            this.Bit6.Size = new System.Drawing.Size(29, 16);
-            this.Bit6.TabIndex = 0;
-            this.Bit6.Text = "6";
-            this.Bit6.UseVisualStyleBackColor = true;
-            this.Bit6.CheckedChanged += new System.EventHandler(this.Bit6_CheckedChanged);
+            this.One6.AutoSize = true;
+            this.One6.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.One6.Location = new System.Drawing.Point(282, 17);
+            this.One6.Name = "One6";
+            this.One6.Size = new System.Drawing.Size(29, 16);
+            this.One6.TabIndex = 0;
+            this.One6.Text = "6";
+            this.One6.UseVisualStyleBackColor = true;
+            this.One6.CheckedChanged += new System.EventHandler(this.One6_CheckedChanged);
             // 
-            // Bit1
+            // One1
             // 
-            this.Bit1.AutoSize = true;
-            this.Bit1.Checked = true;
-            this.Bit1.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.Bit1.Location = new System.Drawing.Point(52, 17);
-            this.Bit1.Name = "Bit1";
-            this.Bit1.Size = new System.Drawing.Size(29, 16);
-            this.Bit1.TabIndex = 0;
-            this.Bit1.TabStop = true;
-            this.Bit1.Text = "1";
-            this.Bit1.UseVisualStyleBackColor = true;
-            this.Bit1.CheckedChanged += new System.EventHandler(this.Bit1_CheckedChanged);
+            this.One1.AutoSize = true;
+            this.One1.Checked = true;
+            this.One1.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.One1.Location = new System.Drawing.Point(52, 17);
+            this.One1.Name = "One1";
+            this.One1.Size = new System.Drawing.Size(29, 16);
+            this.One1.TabIndex = 0;
+            this.One1.TabStop = true;
+            this.One1.Text = "1";
+            this.One1.UseVisualStyleBackColor = true;
+            this.One1.CheckedChanged += new System.EventHandler(this.One1_CheckedChanged);
             // 
-            // Bit5
+            // One5
             // 
-            this.Bit5.AutoSize = true;
-            this.Bit5.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.Bit5.Location = new System.Drawing.Point(236, 17);
-            this.Bit5.Name = "Bit5";
-            this.Bit5.Size = new System.Drawing.Size(29, 16);
-            this.Bit5.TabIndex = 0;
-            this.Bit5.Text = "5";
-            this.Bit5.UseVisualStyleBackColor = true;
-            this.Bit5.CheckedChanged += new System.EventHandler(this.Bit5_CheckedChanged);
+            this.One5.AutoSize = true;
+            this.One5.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.One5.Location = new System.Drawing.Point(236, 17);
+            this.One5.Name = "One5";
+            this.One5.Size = new System.Drawing.Size(29, 16);
+            this.One5.TabIndex = 0;
+            this.One5.Text = "5";
+            this.One5.UseVisualStyleBackColor = true;
+            this.One5.CheckedChanged += new System.EventHandler(this.One5_CheckedChanged);
             // 
-            // Bit3
+            // One3
             // 
-            this.Bit3.AutoSize = true;
-            this.Bit3.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.Bit3.Location = new System.Drawing.Point(144, 17);
-            this.Bit3.Name = "Bit3";
-            this.Bit3.Size = new System.Drawing.Size(29, 16);
-            this.Bit3.TabIndex = 0;
-            this.Bit3.Text = "3";
-            this.Bit3.UseVisualStyleBackColor = true;
-            this.Bit3.CheckedChanged += new System.EventHandler(this.Bit3_CheckedChanged);
+            this.One3.AutoSize = true;
+            this.One3.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.One3.Location = new System.Drawing.Point(144, 17);
+            this.One3.Name = "One3";
+            this.One3.Size = new System.Drawing.Size(29, 16);
+            this.One3.TabIndex = 0;
+            this.One3.Text = "3";
+            this.One3.UseVisualStyleBackColor = true;
+            this.One3.CheckedChanged += new System.EventHandler(this.One3_CheckedChanged);
             // 
-            // Bit4
+            // One4
             // 
-            this.Bit4.AutoSize = true;
-            this.Bit4.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.Bit4.Location = new System.Drawing.Point(190, 17);
-            this.Bit4.Name = "Bit4";
-            this.Bit4.Size = new System.Drawing.Size(29, 16);
-            this.Bit4.TabIndex = 0;
-            this.Bit4.Text = "4";
-            this.Bit4.UseVisualStyleBackColor = true;
-            this.Bit4.CheckedChanged += new System.EventHandler(this.Bit4_CheckedChanged);
+            this.One4.AutoSize = true;
+            this.One4.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.One4.Location = new System.Drawing.Point(190, 17);
+            this.One4.Name = "One4";
+            this.One4.Size = new System.Drawing.Size(29, 16);
+            this.One4.TabIndex = 0;
+            this.One4.Text = "4";
+            this.One4.UseVisualStyleBackColor = true;
+            this.One4.CheckedChanged += new System.EventHandler(this.One4_CheckedChanged);
             // 
             // ok
             // 
@@ -370,7 +370,7 @@ namespace DPS6015
             this.Controls.Add(this.label1);
             this.Controls.Add(this.number_txt);
             this.Controls.Add(this.ok);
-            this.Controls.Add(this.Bits);
+            this.Controls.Add(this.Ones);
             this.Controls.Add(this.Tens);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
@@ -379,8 +379,8 @@ namespace DPS6015
             this.Text = "Set The Address Code";
             this.Tens.ResumeLayout(false);
             this.Tens.PerformLayout();
-            this.Bits.ResumeLayout(false);
-            this.Bits.PerformLayout();
+            this.Ones.ResumeLayout(false);
+            this.Ones.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -396,17 +396,17 @@ namespace DPS6015
         private System.Windows.Forms.RadioButton Ten3;
         private System.Windows.Forms.RadioButton Ten4;
         private System.Windows.Forms.RadioButton Ten9;
-        private System.Windows.Forms.GroupBox Bits;
-        private System.Windows.Forms.RadioButton Bit9;
-        private System.Windows.Forms.RadioButton Bit8;
-        private System.Windows.Forms.RadioButton Bit2;
-        private System.Windows.Forms.RadioButton Bit7;
-        private System.Windows.Forms.RadioButton Bit0;
-        private System.Windows.Forms.RadioButton Bit6;
-        private System.Windows.Forms.RadioButton Bit1;
-        private System.Windows.Forms.RadioButton Bit5;
-        private System.Windows.Forms.RadioButton Bit3;
-        private System.Windows.Forms.RadioButton Bit4;
+        private System.Windows.Forms.GroupBox Ones;
+        private System.Windows.Forms.RadioButton One9;
+        private System.Windows.Forms.RadioButton One8;
+        private System.Windows.Forms.RadioButton One2;
+        private System.Windows.Forms.RadioButton One7;
+        private System.Windows.Forms.RadioButton One0;
+        private System.Windows.Forms.RadioButton One6;
+        private System.Windows.Forms.RadioButton One1;
+        private System.Windows.Forms.RadioButton One5;
+        private System.Windows.Forms.RadioButton One3;
+        private System.Windows.Forms.RadioButton One4;
         private System.Windows.Forms.Button ok;
         private System.Windows.Forms.TextBox number_txt;
         private System.Windows.Forms.Label label1;

@@ -11,12 +11,12 @@ namespace DPS6015
         }
 
         /// <summary>
-        /// Starts at 01 to match the designer defaults (Ten0 and Bit1 checked, text "01"), so OK
+        /// Starts at 01 to match the designer defaults (Ten0 and One1 checked, text "01"), so OK
         /// without any click sends 1.
         /// </summary>
         private int number = 01;
         private int ten_number = 0;
-        private int bit_number = 1;
+        private int one_number = 1;
 
         /// <summary>
         /// CheckedChanged also fires on the button being unchecked, so a handler runs for both the
@@ -28,7 +28,7 @@ namespace DPS6015
             ten_number = 0;
             // Recomputes from both digits so either group can change first; range is 0..99, e.g.
             // tens 4, ones 7 gives 47.
-            number = bit_number + ten_number * 10;
+            number = one_number + ten_number * 10;
             // The "00" format keeps two digits, so 5 shows as "05" and the box never shows a
             // single digit.
             number_txt.Text = number.ToString("00");
@@ -37,134 +37,134 @@ namespace DPS6015
         private void Ten1_CheckedChanged(object sender, EventArgs e)
         {
             ten_number = 1;
-            number = bit_number + ten_number * 10;
+            number = one_number + ten_number * 10;
             number_txt.Text = number.ToString("00");
         }
 
         private void Ten2_CheckedChanged(object sender, EventArgs e)
         {
             ten_number = 2;
-            number = bit_number + ten_number * 10;
+            number = one_number + ten_number * 10;
             number_txt.Text = number.ToString("00");
         }
 
         private void Ten3_CheckedChanged(object sender, EventArgs e)
         {
             ten_number = 3;
-            number = bit_number + ten_number * 10;
+            number = one_number + ten_number * 10;
             number_txt.Text = number.ToString("00");
         }
 
         private void Ten4_CheckedChanged(object sender, EventArgs e)
         {
             ten_number = 4;
-            number = bit_number + ten_number * 10;
+            number = one_number + ten_number * 10;
             number_txt.Text = number.ToString("00");
         }
 
         private void Ten5_CheckedChanged(object sender, EventArgs e)
         {
             ten_number = 5;
-            number = bit_number + ten_number * 10;
+            number = one_number + ten_number * 10;
             number_txt.Text = number.ToString("00");
         }
 
         private void Ten6_CheckedChanged(object sender, EventArgs e)
         {
             ten_number = 6;
-            number = bit_number + ten_number * 10;
+            number = one_number + ten_number * 10;
             number_txt.Text = number.ToString("00");
         }
 
         private void Ten7_CheckedChanged(object sender, EventArgs e)
         {
             ten_number = 7;
-            number = bit_number + ten_number * 10;
+            number = one_number + ten_number * 10;
             number_txt.Text = number.ToString("00");
         }
 
         private void Ten8_CheckedChanged(object sender, EventArgs e)
         {
             ten_number = 8;
-            number = bit_number + ten_number * 10;
+            number = one_number + ten_number * 10;
             number_txt.Text = number.ToString("00");
         }
 
         private void Ten9_CheckedChanged(object sender, EventArgs e)
         {
             ten_number = 9;
-            number = bit_number + ten_number * 10;
+            number = one_number + ten_number * 10;
             number_txt.Text = number.ToString("00");
         }
 
-        private void Bit0_CheckedChanged(object sender, EventArgs e)
+        private void One0_CheckedChanged(object sender, EventArgs e)
         {
             // Ones digit of zero is allowed, so tens 0 and ones 0 yields address 00.
-            bit_number = 0;
-            number = bit_number + ten_number * 10;
+            one_number = 0;
+            number = one_number + ten_number * 10;
             number_txt.Text = number.ToString("00");
         }
 
-        private void Bit1_CheckedChanged(object sender, EventArgs e)
+        private void One1_CheckedChanged(object sender, EventArgs e)
         {
-            bit_number = 1;
-            number = bit_number + ten_number * 10;
+            one_number = 1;
+            number = one_number + ten_number * 10;
             number_txt.Text = number.ToString("00");
         }
 
-        private void Bit2_CheckedChanged(object sender, EventArgs e)
+        private void One2_CheckedChanged(object sender, EventArgs e)
         {
-            bit_number = 2;
-            number = bit_number + ten_number * 10;
+            one_number = 2;
+            number = one_number + ten_number * 10;
             number_txt.Text = number.ToString("00");
         }
 
-        private void Bit3_CheckedChanged(object sender, EventArgs e)
+        private void One3_CheckedChanged(object sender, EventArgs e)
         {
-            bit_number = 3;
-            number = bit_number + ten_number * 10;
+            one_number = 3;
+            number = one_number + ten_number * 10;
             number_txt.Text = number.ToString("00");
         }
 
-        private void Bit4_CheckedChanged(object sender, EventArgs e)
+        private void One4_CheckedChanged(object sender, EventArgs e)
         {
-            bit_number = 4;
-            number = bit_number + ten_number * 10;
+            one_number = 4;
+            number = one_number + ten_number * 10;
             number_txt.Text = number.ToString("00");
         }
 
-        private void Bit5_CheckedChanged(object sender, EventArgs e)
+        private void One5_CheckedChanged(object sender, EventArgs e)
         {
-            bit_number = 5;
-            number = bit_number + ten_number * 10;
+            one_number = 5;
+            number = one_number + ten_number * 10;
             number_txt.Text = number.ToString("00");
         }
 
-        private void Bit6_CheckedChanged(object sender, EventArgs e)
+        private void One6_CheckedChanged(object sender, EventArgs e)
         {
-            bit_number = 6;
-            number = bit_number + ten_number * 10;
+            one_number = 6;
+            number = one_number + ten_number * 10;
             number_txt.Text = number.ToString("00");
         }
 
-        private void Bit7_CheckedChanged(object sender, EventArgs e)
+        private void One7_CheckedChanged(object sender, EventArgs e)
         {
-            bit_number = 7;
-            number = bit_number + ten_number * 10;
+            one_number = 7;
+            number = one_number + ten_number * 10;
             number_txt.Text = number.ToString("00");
         }
 
-        private void Bit8_CheckedChanged(object sender, EventArgs e)
+        private void One8_CheckedChanged(object sender, EventArgs e)
         {
-            bit_number = 8;
-            number = bit_number + ten_number * 10;
+            one_number = 8;
+            number = one_number + ten_number * 10;
             number_txt.Text = number.ToString("00");
         }
 
-        private void Bit9_CheckedChanged(object sender, EventArgs e)
+        private void One9_CheckedChanged(object sender, EventArgs e)
         {
-            bit_number = 9;
-            number = bit_number + ten_number * 10;
+            one_number = 9;
+            number = one_number + ten_number * 10;
             number_txt.Text = number.ToString("00");
         }
 

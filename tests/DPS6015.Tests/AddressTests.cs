@@ -23,7 +23,7 @@ namespace DPS6015.Tests
                 using (var dialog = Application.OpenForms.OfType<Form2>().Single())
                 {
                     ((RadioButton)Find(dialog, "Ten4")).Checked = true;
-                    ((RadioButton)Find(dialog, "Bit7")).Checked = true;
+                    ((RadioButton)Find(dialog, "One7")).Checked = true;
                     ((Button)Find(dialog, "ok")).PerformClick();
 
                     var box = Find(main, "address_txt");

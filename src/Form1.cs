@@ -12,7 +12,7 @@ namespace DPS6015
         /// <summary>
         /// Set to 1 by Form2 on OK; timer1 shows the new address and clears it.
         /// </summary>
-        public static int flag1;
+        public static int address_changed;
 
         /// <summary>
         /// One dialog is kept, so reopening it shows the last choice.
@@ -34,10 +34,10 @@ namespace DPS6015
 
         private void timer1_Tick(object sender, EventArgs e)
         {
-            if (flag1 == 1)
+            if (address_changed == 1)
             {
                 address_txt.Text = Lrc_address.ToString("00");
-                flag1 = 0;
+                address_changed = 0;
             }
         }
     }

@@ -174,7 +174,7 @@ namespace DPS6015
             Form1.Lrc_address = number;
             // The main window reads this flag to see that the address changed; it is never reset
             // here.
-            Form1.flag1 = 1;
+            Form1.address_changed = 1;
 
             // Hide keeps the form and its selection alive, so reopening the same instance shows
             // the last choice.
